@@ -1,0 +1,7 @@
+namespace WMPLib
+{
+    using System.Runtime.InteropServices;
+
+    [ComVisible(false)]
+    public delegate void IWMPCustomSliderCtrlEvents_ondragbeginEventHandler();
+}
