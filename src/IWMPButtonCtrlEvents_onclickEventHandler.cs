@@ -6,7 +6,6 @@ using System.Runtime.InteropServices;
 
 namespace WMPLib
 {
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	[ComVisible(false)]
 	public delegate void IWMPButtonCtrlEvents_onclickEventHandler();
 }

@@ -304,7 +304,6 @@ namespace WMPLib
 	/// The primary interface of this event is WMPLib.IWMPSliderCtrlEvents
 	/// <para>Registered using the WMPLib.IWMPSliderCtrlEvents_Event.ondragbegin event</para>
 	/// </remarks>
-	[System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
 	[System.Runtime.InteropServices.ComVisibleAttribute(false)]
 	public delegate void IWMPSliderCtrlEvents_ondragbeginEventHandler();
 	
@@ -315,7 +314,6 @@ namespace WMPLib
 	/// The primary interface of this event is WMPLib.IWMPSliderCtrlEvents
 	/// <para>Registered using the WMPLib.IWMPSliderCtrlEvents_Event.ondragend event</para>
 	/// </remarks>
-	[System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
 	[System.Runtime.InteropServices.ComVisibleAttribute(false)]
 	public delegate void IWMPSliderCtrlEvents_ondragendEventHandler();
 	
@@ -326,7 +324,6 @@ namespace WMPLib
 	/// The primary interface of this event is WMPLib.IWMPSliderCtrlEvents
 	/// <para>Registered using the WMPLib.IWMPSliderCtrlEvents_Event.onpositionchange event</para>
 	/// </remarks>
-	[System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
 	[System.Runtime.InteropServices.ComVisibleAttribute(false)]
 	public delegate void IWMPSliderCtrlEvents_onpositionchangeEventHandler();
 	

@@ -6,11 +6,9 @@ namespace WMPLib
     
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void IWMPVideoCtrlEvents_onvideoendEventHandler();
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void IWMPVideoCtrlEvents_onvideostartEventHandler();
     
     /// <summary>
@@ -29,6 +27,13 @@ namespace WMPLib
         void reset();
     }
 
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("1AD13E0B-4F3A-41DF-9BE2-F9E6FE0A7875")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(WMPLib.WMPAutoMenuCtrlClass))]
+    public interface WMPAutoMenuCtrl : WMPLib.IWMPAutoMenuCtrl
+    {
+    }
+    
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
@@ -49,6 +54,13 @@ namespace WMPLib
         wmpdsManualDevice = 4,
         wmpdsNewDevice = 5,
         wmpdsLast = 6,
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("70E1217C-C617-4CFD-BD8A-69CA2043E70B")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(WMPLib.WMPEditCtrlClass))]
+    public interface WMPEditCtrl : WMPLib.IWMPEditCtrl
+    {
     }
     
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -86,6 +98,13 @@ namespace WMPLib
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(6018)]
         public virtual extern int getLineFromChar([System.Runtime.InteropServices.InAttribute()] int nPosition);
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("A9EFAB80-0A60-4C3F-BBD1-4558DD2A9769")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(WMPLib.WMPEffectsClass))]
+    public interface WMPEffects : WMPLib.IWMPEffectsCtrl
+    {
     }
     
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -129,6 +148,36 @@ namespace WMPLib
     }
     
     [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("F7F424FE-70DC-4187-8606-4C009DD68740")]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    public interface IWMPEqualizerSettingsCtrl
+    {
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(5814)]
+        void reset();
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(5816)]
+        void nextPreset();
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(5817)]
+        void previousPreset();
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(5828)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        string get_presetTitle([System.Runtime.InteropServices.InAttribute()] int iIndex);
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("F7F424FE-70DC-4187-8606-4C009DD68740")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(WMPLib.WMPEqualizerSettingsCtrlClass))]
+    public interface WMPEqualizerSettingsCtrl : WMPLib.IWMPEqualizerSettingsCtrl
+    {
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("93EB32F5-87B1-45AD-ACC6-0F2483DB83BB")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
@@ -150,6 +199,13 @@ namespace WMPLib
         [System.Runtime.InteropServices.DispIdAttribute(5828)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
         public virtual extern string get_presetTitle([System.Runtime.InteropServices.InAttribute()] int iIndex);
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("FC1880CE-83B9-43A7-A066-C44CE8C82583")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(WMPLib.WMPListBoxCtrlClass))]
+    public interface WMPListBoxCtrl : WMPLib.IWMPListBoxCtrl
+    {
     }
     
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -202,6 +258,13 @@ namespace WMPLib
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(6124)]
         public virtual extern void dismiss();
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("158A7ADC-33DA-4039-A553-BDDBBE389F5C")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(WMPLib.WMPMenuCtrlClass))]
+    public interface WMPMenuCtrl : WMPLib.IWMPMenuCtrl
+    {
     }
     
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -303,6 +366,13 @@ namespace WMPLib
     }
     
     [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("5F9CFD92-8CAD-11D3-9A7E-00C04F8EFB70")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(WMPLib.WMPPlaylistCtrlClass))]
+    public interface WMPPlaylistCtrl : WMPLib.IWMPPlaylistCtrl
+    {
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("5F9CFD93-8CAD-11D3-9A7E-00C04F8EFB70")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
@@ -387,6 +457,13 @@ namespace WMPLib
     }
     
     [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("58D507B2-2354-11D3-BD41-00C04F6EA5AE")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(WMPLib.WMPRegionalButtonClass))]
+    public interface WMPRegionalButton : WMPLib.IWMPRegionalButton, WMPLib.IWMPRegionalButtonEvents_Event
+    {
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("09AEFF11-69EF-11D3-BD4D-00C04F6EA5AE")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
@@ -396,6 +473,37 @@ namespace WMPLib
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(5344)]
         public virtual extern void Click();
+        
+        public virtual extern event WMPLib.IWMPRegionalButtonEvents_onblurEventHandler onblur;
+        
+        public virtual extern event WMPLib.IWMPRegionalButtonEvents_onfocusEventHandler onfocus;
+        
+        public virtual extern event WMPLib.IWMPRegionalButtonEvents_onclickEventHandler onclick;
+        
+        public virtual extern event WMPLib.IWMPRegionalButtonEvents_ondblclickEventHandler ondblclick;
+        
+        public virtual extern event WMPLib.IWMPRegionalButtonEvents_onmousedownEventHandler onmousedown;
+        
+        public virtual extern event WMPLib.IWMPRegionalButtonEvents_onmouseupEventHandler onmouseup;
+        
+        public virtual extern event WMPLib.IWMPRegionalButtonEvents_onmousemoveEventHandler onmousemove;
+        
+        public virtual extern event WMPLib.IWMPRegionalButtonEvents_onmouseoverEventHandler onmouseover;
+        
+        public virtual extern event WMPLib.IWMPRegionalButtonEvents_onmouseoutEventHandler onmouseout;
+        
+        public virtual extern event WMPLib.IWMPRegionalButtonEvents_onkeypressEventHandler onkeypress;
+        
+        public virtual extern event WMPLib.IWMPRegionalButtonEvents_onkeydownEventHandler onkeydown;
+        
+        public virtual extern event WMPLib.IWMPRegionalButtonEvents_onkeyupEventHandler onkeyup;
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("58D507B1-2354-11D3-BD41-00C04F6EA5AE")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(WMPLib.WMPRegionalButtonCtrlClass))]
+    public interface WMPRegionalButtonCtrl : WMPLib.IWMPRegionalButtonCtrl
+    {
     }
     
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -425,6 +533,13 @@ namespace WMPLib
         wmpssSynchronizing = 1,
         wmpssStopped = 2,
         wmpssLast = 3,
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("07EC23DA-EF73-4BDE-A40F-F269E0B7AFD6")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(WMPLib.WMPVideoSettingsCtrlClass))]
+    public interface WMPVideoSettingsCtrl : WMPLib.IWMPVideoSettingsCtrl
+    {
     }
     
     [System.Runtime.InteropServices.ComImportAttribute()]

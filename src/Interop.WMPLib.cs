@@ -214,4 +214,20 @@ namespace WMPLib
     public delegate void IWMPRegionalButtonEvents_onmouseoverEventHandler();
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void IWMPRegionalButtonEvents_onmouseupEventHandler();
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public interface IWMPRegionalButtonEvents_Event
+    {
+        event IWMPRegionalButtonEvents_onblurEventHandler onblur;
+        event IWMPRegionalButtonEvents_onfocusEventHandler onfocus;
+        event IWMPRegionalButtonEvents_onclickEventHandler onclick;
+        event IWMPRegionalButtonEvents_ondblclickEventHandler ondblclick;
+        event IWMPRegionalButtonEvents_onmousedownEventHandler onmousedown;
+        event IWMPRegionalButtonEvents_onmouseupEventHandler onmouseup;
+        event IWMPRegionalButtonEvents_onmousemoveEventHandler onmousemove;
+        event IWMPRegionalButtonEvents_onmouseoverEventHandler onmouseover;
+        event IWMPRegionalButtonEvents_onmouseoutEventHandler onmouseout;
+        event IWMPRegionalButtonEvents_onkeypressEventHandler onkeypress;
+        event IWMPRegionalButtonEvents_onkeydownEventHandler onkeydown;
+        event IWMPRegionalButtonEvents_onkeyupEventHandler onkeyup;
+    }
 }

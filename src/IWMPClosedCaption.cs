@@ -1,0 +1,9 @@
+namespace WMPLib
+{
+    using System.Runtime.InteropServices;
+
+    [ComImport, TypeLibType(0x1040), Guid("4F2DF574-C588-11D3-9ED0-00C04FB6E937")]
+    public interface IWMPClosedCaption
+    {
+    }
+}
