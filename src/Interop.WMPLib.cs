@@ -215,6 +215,7 @@ namespace WMPLib
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void IWMPRegionalButtonEvents_onmouseupEventHandler();
     [System.Runtime.InteropServices.ComVisible(false)]
+    [System.Runtime.InteropServices.ComEventInterface(typeof(IWMPRegionalButtonEvents), typeof(IWMPRegionalButtonEvents_EventProvider))]
     public interface IWMPRegionalButtonEvents_Event
     {
         event IWMPRegionalButtonEvents_onblurEventHandler onblur;
