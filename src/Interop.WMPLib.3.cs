@@ -474,28 +474,40 @@ namespace WMPLib
         [System.Runtime.InteropServices.DispIdAttribute(5344)]
         public virtual extern void Click();
         
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern event WMPLib.IWMPRegionalButtonEvents_onblurEventHandler onblur;
         
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern event WMPLib.IWMPRegionalButtonEvents_onfocusEventHandler onfocus;
         
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern event WMPLib.IWMPRegionalButtonEvents_onclickEventHandler onclick;
         
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern event WMPLib.IWMPRegionalButtonEvents_ondblclickEventHandler ondblclick;
         
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern event WMPLib.IWMPRegionalButtonEvents_onmousedownEventHandler onmousedown;
         
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern event WMPLib.IWMPRegionalButtonEvents_onmouseupEventHandler onmouseup;
         
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern event WMPLib.IWMPRegionalButtonEvents_onmousemoveEventHandler onmousemove;
         
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern event WMPLib.IWMPRegionalButtonEvents_onmouseoverEventHandler onmouseover;
         
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern event WMPLib.IWMPRegionalButtonEvents_onmouseoutEventHandler onmouseout;
         
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern event WMPLib.IWMPRegionalButtonEvents_onkeypressEventHandler onkeypress;
         
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern event WMPLib.IWMPRegionalButtonEvents_onkeydownEventHandler onkeydown;
         
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern event WMPLib.IWMPRegionalButtonEvents_onkeyupEventHandler onkeyup;
     }
     
