@@ -3,7 +3,6 @@
  * player. The SAMI settings keep what was set; the language and style lookups read the style
  * sheet of the SAMI file named by SAMIFileName, by index in file order.
  */
-using System;
 using System.Globalization;
 using System.IO;
 using System.Linq;

@@ -2,7 +2,6 @@
  * A stand-in of the media player for machines without it: a playlist, an ordered list of media
  * items with a table of named attributes, of which "Name" is the playlist's name.
  */
-using System;
 using System.Collections.Generic;
 using WMPLib;
 

@@ -2,7 +2,6 @@
  * A stand-in of the media player for machines without it: the playlists of the library, each held
  * with a flag that marks it deleted, and the arrays of playlists that its queries return.
  */
-using System;
 using System.Collections.Generic;
 using System.Linq;
 using WMPLib;
