@@ -8,6 +8,22 @@ namespace WMPLib {
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IWMPMedia {
         
+        [System.Runtime.InteropServices.DispIdAttribute(763)]
+        [System.Runtime.CompilerServices.IndexerName("isIdentical")]
+        bool this[[System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] IWMPMedia pIWMPMedia] { 
+            [System.Runtime.InteropServices.DispIdAttribute(763)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [System.Runtime.InteropServices.DispIdAttribute(751)]
+        string sourceURL { 
+            [System.Runtime.InteropServices.DispIdAttribute(751)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+
         [System.Runtime.InteropServices.DispIdAttribute(764)]
         string name { 
             [System.Runtime.InteropServices.DispIdAttribute(764)]
@@ -21,6 +37,27 @@ namespace WMPLib {
             set;
         }
 
+        [System.Runtime.InteropServices.DispIdAttribute(752)]
+        int imageSourceWidth { 
+            [System.Runtime.InteropServices.DispIdAttribute(752)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [System.Runtime.InteropServices.DispIdAttribute(753)]
+        int imageSourceHeight { 
+            [System.Runtime.InteropServices.DispIdAttribute(753)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [System.Runtime.InteropServices.DispIdAttribute(754)]
+        int markerCount { 
+            [System.Runtime.InteropServices.DispIdAttribute(754)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+
         [System.Runtime.InteropServices.DispIdAttribute(755)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         double getMarkerTime([System.Runtime.InteropServices.In()] int MarkerNum);
@@ -29,6 +66,21 @@ namespace WMPLib {
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         string getMarkerName([System.Runtime.InteropServices.In()] int MarkerNum);
+
+        [System.Runtime.InteropServices.DispIdAttribute(757)]
+        double duration { 
+            [System.Runtime.InteropServices.DispIdAttribute(757)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [System.Runtime.InteropServices.DispIdAttribute(758)]
+        string durationString { 
+            [System.Runtime.InteropServices.DispIdAttribute(758)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
 
         [System.Runtime.InteropServices.DispIdAttribute(759)]
         int attributeCount { 

@@ -45,6 +45,15 @@ namespace WMPLib.Tests
             }
         }
 
+        [Fact]
+        public void MediaDeclaresEverySlotOfItsDerivedInterfaceInOrder()
+        {
+            static string[] Slots(Type iface) => iface.GetMethods(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly)
+                .OrderBy(m => m.MetadataToken).Select(m => m.Name).ToArray();
+
+            Assert.Equal(Slots(typeof(IWMPMedia2))[..^1], Slots(typeof(IWMPMedia)));
+        }
+
         [Theory]
         [InlineData(typeof(IWMPControls2))]
         [InlineData(typeof(IWMPControls3))]
