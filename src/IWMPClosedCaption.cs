@@ -2,7 +2,7 @@ namespace WMPLib
 {
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType(0x1040), Guid("4F2DF574-C588-11D3-9ED0-00C04FB6E937")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("4F2DF574-C588-11D3-9ED0-00C04FB6E937")]
     public interface IWMPClosedCaption
     {
     }

@@ -5,7 +5,7 @@ namespace WMPLib
     using System.Runtime.InteropServices;
     using System.Security;
 
-    [ComImport, TypeLibType(0x1040), Guid("350BA78B-6BC8-4113-A5F5-312056934EB6")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("350BA78B-6BC8-4113-A5F5-312056934EB6")]
     public interface IWMPClosedCaption2 : IWMPClosedCaption
     {
         [DispId(0x3b7)]

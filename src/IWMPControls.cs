@@ -6,7 +6,7 @@ namespace WMPLib
     using System.Security;
     using WMPLib;
 
-    [ComImport, TypeLibType(0x1040), Guid("74C09E02-F828-11D2-A74B-00A0C905F36E")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("74C09E02-F828-11D2-A74B-00A0C905F36E")]
     public interface IWMPControls
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x33)]

@@ -6,7 +6,7 @@ namespace WMPLib
     using System.Security;
     using WMPLib;
 
-    [TypeLibType(0x1040), ComImport, Guid("6F030D25-0890-480F-9775-1F7E40AB5B8E")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport, Guid("6F030D25-0890-480F-9775-1F7E40AB5B8E")]
     public interface IWMPControls2 : IWMPControls
     {
         [IndexerName("isAvailable"), DispId(0x3e)]

@@ -6,7 +6,7 @@ namespace WMPLib
     using System.Security;
     using WMPLib;
 
-    [ComImport, TypeLibType(0x1040), Guid("A1D1110E-D545-476A-9A78-AC3E4CB1E6BD")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("A1D1110E-D545-476A-9A78-AC3E4CB1E6BD")]
     public interface IWMPControls3 : IWMPControls2
     {
         [IndexerName("isAvailable"), DispId(0x3e)]

@@ -5,7 +5,7 @@ namespace WMPLib
     using System.Runtime.InteropServices;
     using System.Security;
 
-    [TypeLibType(0x1040), Guid("D84CCA99-CCE2-11D2-9ECC-0000F8085981"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("D84CCA99-CCE2-11D2-9ECC-0000F8085981"), ComImport]
     public interface IWMPCore
     {
         [DispId(3), MethodImpl(MethodImplOptions.InternalCall)]

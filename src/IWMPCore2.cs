@@ -5,7 +5,7 @@ namespace WMPLib
     using System.Runtime.InteropServices;
     using System.Security;
 
-    [Guid("BC17E5B7-7561-4C18-BB90-17D485775659"), TypeLibType(0x1040), ComImport]
+    [Guid("BC17E5B7-7561-4C18-BB90-17D485775659"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface IWMPCore2 : IWMPCore
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(3)]

@@ -6,7 +6,7 @@ namespace WMPLib
     using System.Security;
     using WMPLib;
 
-    [ComImport, TypeLibType(0x1040), Guid("7587C667-628F-499F-88E7-6A6F4E888464")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("7587C667-628F-499F-88E7-6A6F4E888464")]
     public interface IWMPCore3 : IWMPCore2
     {
         [DispId(3), MethodImpl(MethodImplOptions.InternalCall)]

@@ -5,7 +5,7 @@ namespace WMPLib
     using System.Runtime.InteropServices;
     using System.Security;
 
-    [ComImport, Guid("95F45AA4-ED0A-11D2-BA67-0000F80855E6"), InterfaceType((short) 2), TypeLibType((short) 0x1000)]
+    [ComImport, Guid("95F45AA4-ED0A-11D2-BA67-0000F80855E6"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface IWMPCustomSliderCtrlEvents
     {
         [DispId(0x139c), MethodImpl(MethodImplOptions.InternalCall)]

@@ -5,7 +5,7 @@ namespace WMPLib
     using System.Runtime.InteropServices;
     using System.Security;
 
-    [ComImport, Guid("8DA61686-4668-4A5C-AE5D-803193293DBE"), TypeLibType(0x1040)]
+    [ComImport, Guid("8DA61686-4668-4A5C-AE5D-803193293DBE"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IWMPDVD
     {
         [IndexerName("isAvailable"), DispId(1001)]

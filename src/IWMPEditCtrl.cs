@@ -6,7 +6,7 @@ namespace WMPLib
     using System.Runtime.InteropServices;
     using System.Security;
 
-    [DefaultMember("value"), TypeLibType(0x1040), ComImport, Guid("70E1217C-C617-4CFD-BD8A-69CA2043E70B")]
+    [DefaultMember("value"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport, Guid("70E1217C-C617-4CFD-BD8A-69CA2043E70B")]
     public interface IWMPEditCtrl
     {
         [DispId(0x177c), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)]

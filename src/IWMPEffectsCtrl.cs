@@ -5,7 +5,7 @@ namespace WMPLib
     using System.Runtime.InteropServices;
     using System.Security;
 
-    [ComImport, TypeLibType(0x1040), Guid("A9EFAB80-0A60-4C3F-BBD1-4558DD2A9769")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("A9EFAB80-0A60-4C3F-BBD1-4558DD2A9769")]
     public interface IWMPEffectsCtrl
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x157e)]

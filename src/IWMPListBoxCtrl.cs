@@ -15,7 +15,7 @@ namespace WMPLib
 	/// </summary>
 	[ComImport]
 	[Guid("FC1880CE-83B9-43A7-A066-C44CE8C82583")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IWMPListBoxCtrl
 	{
 		/// <summary>

@@ -9,7 +9,7 @@ using System.Runtime.InteropServices;
 namespace WMPLib
 {
 	[ComImport]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[Guid("D255DFB8-C22A-42CF-B8B7-F15D7BCF65D6")]
 	public interface IWMPListBoxItem
 	{

@@ -2,7 +2,7 @@ namespace WMPLib
 {
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
-    [TypeLibType(((short) (0x1040)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.Guid("D5F0F4F1-130C-11D3-B14E-00C04F79FAA6")]
     [ComImport()]
     public interface IWMPPlaylist
@@ -28,7 +28,7 @@ namespace WMPLib
         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(209)]
         void moveItem(int lIndexOld, int lIndexNew);
     }
-    [TypeLibType(((short) (0x1040)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.Guid("679409C0-99F7-11D3-9FB7-00105AA620BB")]
     [ComImport()]
     public interface IWMPPlaylistArray
@@ -39,7 +39,7 @@ namespace WMPLib
         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x1f6)]
         IWMPPlaylist Item([In] int lIndex);
     }
-    [TypeLibType(((short) (0x1040)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.Guid("10A13217-23A7-439B-B1C0-D847C79B7774")]
     [ComImport()]
     public interface IWMPPlaylistCollection
@@ -63,7 +63,7 @@ namespace WMPLib
         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x232)]
         IWMPPlaylist importPlaylist([In, MarshalAs(UnmanagedType.Interface)] IWMPPlaylist pItem);
     }
-    [TypeLibType(((short) (0x1040)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.Guid("5F9CFD92-8CAD-11D3-9A7E-00C04F8EFB70")]
     [ComImport()]
     public interface IWMPPlaylistCtrl
@@ -108,7 +108,7 @@ namespace WMPLib
         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x1611)]
         void setCheckedState2([In] int nIndex, [In] bool vbChecked);
     }
-    [TypeLibType(((short) (0x1040)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.Guid("63D9D30F-AE4C-4678-8CA8-5720F4FE4419")]
     [ComImport()]
     public interface IWMPPlaylistCtrlColumn
@@ -122,7 +122,7 @@ namespace WMPLib
         [DispId(0x1629)]
         int columnWidth { [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x1629)] get; [param: In] [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x1629)] set; }
     }
-    [TypeLibType(((short) (0x1040)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.Guid("5D0AD945-289E-45C5-A9C6-F301F0152108")]
     [ComImport()]
     public interface IWMPPluginUIHost
@@ -137,7 +137,7 @@ namespace WMPLib
         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x183c)]
         void setProperty([In, MarshalAs(UnmanagedType.BStr)] string bstrName, [In, MarshalAs(UnmanagedType.Struct)] object newVal);
     }
-    [TypeLibType(((short) (0x1040)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.Guid("58D507B2-2354-11D3-BD41-00C04F6EA5AE")]
     [ComImport()]
     public interface IWMPRegionalButton
@@ -145,7 +145,7 @@ namespace WMPLib
         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x14e0)]
         void Click();
     }
-    [TypeLibType(((short) (0x1040)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.Guid("58D507B1-2354-11D3-BD41-00C04F6EA5AE")]
     [ComImport()]
     public interface IWMPRegionalButtonCtrl
@@ -159,9 +159,9 @@ namespace WMPLib
         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x14c2)]
         void Click([In] int nButton);
     }
-    [TypeLibType(((short) (0x1000)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.Guid("50FC8D31-67AC-11D3-BD4C-00C04F6EA5AE")]
-    [InterfaceType((short) 2)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [ComImport()]
     public interface IWMPRegionalButtonEvents
     {

@@ -8,7 +8,7 @@ namespace WMPLib
 	/// <summary>
 	/// Interface IWMPSettings</summary>
 	[System.Runtime.InteropServices.ComImport]
-	[System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+	[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 	[System.Runtime.InteropServices.GuidAttribute("9104D1AB-80C9-4FED-ABF0-2E6417A6DF14")]
 	public interface IWMPSettings
 	{
@@ -48,7 +48,7 @@ namespace WMPLib
 	/// <summary>
 	/// Interface IWMPSettings2</summary>
 	[System.Runtime.InteropServices.ComImport]
-	[System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+	[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 	[System.Runtime.InteropServices.GuidAttribute("FDA937A4-EECE-4DA5-A0B6-39BF89ADE2C2")]
 	public interface IWMPSettings2 : IWMPSettings
 	{
@@ -272,7 +272,7 @@ namespace WMPLib
 	/// Interface IWMPSliderCtrlEvents</summary>
 	[System.Runtime.InteropServices.ComImport]
 	[System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
-	[System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+	[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 	[System.Runtime.InteropServices.GuidAttribute("CDAC14D2-8BE4-11D3-BB48-00A0C93CA73A")]
 	public interface IWMPSliderCtrlEvents
 	{
@@ -331,7 +331,7 @@ namespace WMPLib
 	/// <summary>
 	/// Interface IWMPStringCollection</summary>
 	[System.Runtime.InteropServices.ComImport]
-	[System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+	[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 	[System.Runtime.InteropServices.GuidAttribute("4A976298-8C0D-11D3-B389-00C04F68574B")]
 	public interface IWMPStringCollection
 	{
@@ -361,7 +361,7 @@ namespace WMPLib
 	/// Interface IWMPSyncServices</summary>
 	[System.Runtime.InteropServices.ComImport]
 	[System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
-	[System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(256)))]
+	[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
 	[System.Runtime.InteropServices.GuidAttribute("8B5050FF-E0A4-4808-B3A8-893A9E1ED894")]
 	public interface IWMPSyncServices
 	{
@@ -392,7 +392,7 @@ namespace WMPLib
 	/// Interface IWMPVideoCtrlEvents</summary>
 	[System.Runtime.InteropServices.ComImport]
 	[System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
-	[System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+	[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 	[System.Runtime.InteropServices.GuidAttribute("A85C0477-714C-4A06-B9F6-7C8CA38B45DC")]
 	public interface IWMPVideoCtrlEvents
 	{

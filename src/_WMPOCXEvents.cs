@@ -73,7 +73,7 @@ namespace WMPLib
 	[ComVisible(false)]
 	public delegate void _WMPOCXEvents_KeyUpEventHandler([In] short nKeyCode, [In] short nShiftState);
 
-	[ComImport, InterfaceType((short)2), Guid("6BF52A51-394A-11D3-B153-00C04F79FAA6"), TypeLibType(4112)]
+	[ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("6BF52A51-394A-11D3-B153-00C04F79FAA6"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FHidden)]
 	public interface _WMPOCXEvents
 	{
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(5001)]
