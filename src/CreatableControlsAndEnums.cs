@@ -2,9 +2,6 @@
 
 namespace WMPLib
 {
-    using System.Runtime.InteropServices;
-    
-    
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IWMPVideoCtrlEvents_onvideoendEventHandler();
     

@@ -3,7 +3,6 @@ namespace WMPLib
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
-    using System.Security;
 
     [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("350BA78B-6BC8-4113-A5F5-312056934EB6")]
     public interface IWMPClosedCaption2 : IWMPClosedCaption

@@ -3,8 +3,6 @@ namespace WMPLib
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
-    using System.Security;
-    using WMPLib;
 
     [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("74C09E02-F828-11D2-A74B-00A0C905F36E")]
     public interface IWMPControls

@@ -3,8 +3,6 @@ namespace WMPLib
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
-    using System.Security;
-    using WMPLib;
 
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport, Guid("6F030D25-0890-480F-9775-1F7E40AB5B8E")]
     public interface IWMPControls2 : IWMPControls

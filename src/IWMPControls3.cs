@@ -3,8 +3,6 @@ namespace WMPLib
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
-    using System.Security;
-    using WMPLib;
 
     [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("A1D1110E-D545-476A-9A78-AC3E4CB1E6BD")]
     public interface IWMPControls3 : IWMPControls2

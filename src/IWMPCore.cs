@@ -3,7 +3,6 @@ namespace WMPLib
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
-    using System.Security;
 
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("D84CCA99-CCE2-11D2-9ECC-0000F8085981"), ComImport]
     public interface IWMPCore

@@ -3,8 +3,6 @@ namespace WMPLib
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
-    using System.Security;
-    using WMPLib;
 
     [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("7587C667-628F-499F-88E7-6A6F4E888464")]
     public interface IWMPCore3 : IWMPCore2

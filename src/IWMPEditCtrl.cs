@@ -4,7 +4,6 @@ namespace WMPLib
     using System.Reflection;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
-    using System.Security;
 
     [DefaultMember("value"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport, Guid("70E1217C-C617-4CFD-BD8A-69CA2043E70B")]
     public interface IWMPEditCtrl

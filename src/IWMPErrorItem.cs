@@ -1,6 +1,4 @@
 namespace WMPLib {
-    using System.Runtime.InteropServices;
-
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.GuidAttribute("3614C646-3B3B-4DE7-A81E-930E3F2127B3")]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsDual)]

@@ -1,7 +1,4 @@
 namespace WMPLib {
-    using System.Runtime.InteropServices;
-    
-    
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.GuidAttribute("94D55E95-3FAC-11D3-B155-00C04F79FAA6")]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsDual)]

@@ -1,6 +1,4 @@
 namespace WMPLib {
-    using System.Runtime.InteropServices;
-
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.GuidAttribute("AB7C88BB-143E-4EA4-ACC3-E4350B2106C3")]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsDual)]

@@ -1,6 +1,4 @@
 namespace WMPLib {
-    using System.Runtime.InteropServices;
-
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.GuidAttribute("F118EFC7-F03A-4FB4-99C9-1C02A5C1065B")]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsDual)]

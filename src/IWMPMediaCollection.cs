@@ -1,6 +1,4 @@
 namespace WMPLib {
-    using System.Runtime.InteropServices;
-    
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.GuidAttribute("8363BC22-B4B4-4B19-989D-1CD765749DD1")]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsDual)]

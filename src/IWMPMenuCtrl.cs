@@ -1,6 +1,4 @@
 namespace WMPLib {
-    using System.Runtime.InteropServices;
-
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.GuidAttribute("158A7ADC-33DA-4039-A553-BDDBBE389F5C")]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsDual)]
